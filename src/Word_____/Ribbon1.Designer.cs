@@ -514,6 +514,7 @@ namespace Word必备工具箱
         internal Microsoft.Office.Tools.Ribbon.RibbonButton Button33;
         internal Microsoft.Office.Tools.Ribbon.RibbonButton Button34;
         internal Microsoft.Office.Tools.Ribbon.RibbonButton Button35;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton Button99;
         internal Microsoft.Office.Tools.Ribbon.RibbonGroup Group5;
         internal Microsoft.Office.Tools.Ribbon.RibbonGroup Group3;
         internal Microsoft.Office.Tools.Ribbon.RibbonGroup group6;

@@ -100,7 +100,7 @@ namespace Word必备工具箱
 			Command2.RightToLeft = System.Windows.Forms.RightToLeft.No;
 			Command2.Size = new System.Drawing.Size(75, 32);
 			Command2.TabIndex = 5;
-			Command2.Text = "确定";
+			Command2.Text = "取消";
 			Command2.UseVisualStyleBackColor = false;
 			Command1.BackColor = System.Drawing.SystemColors.Control;
 			Command1.Cursor = System.Windows.Forms.Cursors.Hand;
@@ -111,7 +111,7 @@ namespace Word必备工具箱
 			Command1.RightToLeft = System.Windows.Forms.RightToLeft.No;
 			Command1.Size = new System.Drawing.Size(75, 32);
 			Command1.TabIndex = 4;
-			Command1.Text = "取消";
+			Command1.Text = "确定";
 			Command1.UseVisualStyleBackColor = false;
 			Label1.AutoSize = true;
 			Label1.BackColor = System.Drawing.SystemColors.Control;
@@ -249,6 +249,21 @@ namespace Word必备工具箱
 		/// </summary>
 		private void Command2_Click(object sender, System.EventArgs e)
 		{
+			Close();
+		}
+
+		private void Command1_Click(object sender, System.EventArgs e)
+		{
+			Microsoft.Office.Interop.Word.Application app = Globals.ThisAddIn.Application;
+			if (Option1.Checked)
+			{
+				app.ActiveDocument.Range(0, 0).InsertBreak(Microsoft.Office.Interop.Word.WdBreakType.wdPageBreak);
+			}
+			else
+			{
+				app.Selection.InsertBreak(Microsoft.Office.Interop.Word.WdBreakType.wdSectionBreakNextPage);
+			}
+			app.ActiveDocument.Protect(Microsoft.Office.Interop.Word.WdProtectionType.wdAllowOnlyReading);
 			Close();
 		}
 

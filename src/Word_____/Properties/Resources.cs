@@ -1,5 +1,5 @@
 #pragma warning disable
-namespace ResourceNamespace
+namespace Word必备工具箱.Properties
 {
     using Microsoft.VisualBasic;
     using Microsoft.VisualBasic.CompilerServices;
@@ -10,7 +10,7 @@ namespace ResourceNamespace
     using System.Resources;
 
     [DebuggerNonUserCode, GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "17.0.0.0"), HideModuleName, StandardModule]
-    internal sealed class Resources2
+    internal sealed class Resources
     {
         private static ResourceManager resourceMan;
         private static CultureInfo resourceCulture;
@@ -27,7 +27,7 @@ namespace ResourceNamespace
                 {
                     // The base name must match the embedded resource's name exactly. If it does
                     // not, lookups fail at run time, not when the manager is created.
-                    resourceMan = new ResourceManager("Word必备工具箱.MlOO1YKGi2sR0yiU3k", typeof(Resources2).Assembly);
+                    resourceMan = new ResourceManager("Word必备工具箱.MlOO1YKGi2sR0yiU3k", typeof(Resources).Assembly);
                 }
                 return resourceMan;
             }
@@ -44,6 +44,18 @@ namespace ResourceNamespace
                 // AppDomain.
                 resourceCulture = value;
             }
+        }
+
+        internal static System.Drawing.Bitmap 复杂粘贴
+        {
+            get =>
+                (System.Drawing.Bitmap) ResourceManager.GetObject("复杂粘贴", resourceCulture);
+        }
+
+        internal static System.Drawing.Bitmap 梳子
+        {
+            get =>
+                (System.Drawing.Bitmap) ResourceManager.GetObject("梳子", resourceCulture);
         }
     }
 }
