@@ -242,10 +242,12 @@ namespace Word必备工具箱
                     zero = false;
                     any = true;
                 }
-                if (p % 4 == 0 && (any || p == 0 && result != ""))
-                    result += "元万亿万"[p / 4];
                 if (p % 4 == 0)
+                {
+                    if (any || p == 0 && result != "")
+                        result += "元万亿万"[p / 4];
                     any = false;
+                }
             }
             int cents = (int)((v - decimal.Truncate(v)) * 100);
             if (cents >= 10)

@@ -52,7 +52,7 @@ namespace Microsoft.Office.Tools.Ribbon
     public delegate void RibbonUIEventHandler(object sender, RibbonUIEventArgs e);
     public class RibbonControlEventArgs : EventArgs { }
     public class RibbonUIEventArgs : EventArgs { }
-    public enum RibbonControlIdType { Custom, Office }
+    public enum RibbonControlIdType { Custom }
     public interface IRibbonExtension { }
 
     public class RibbonFactory

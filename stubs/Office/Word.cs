@@ -9,13 +9,13 @@ using System.Runtime.CompilerServices;
 namespace Microsoft.Office.Interop.Word
 {
     public enum WdColor { wdColorAutomatic = -16777216 }
-    public enum WdLineSpacing { wdLineSpaceSingle, wdLineSpace1pt5, wdLineSpaceDouble, wdLineSpaceAtLeast, wdLineSpaceExactly }
+    public enum WdLineSpacing { wdLineSpaceSingle, wdLineSpace1pt5, wdLineSpaceExactly = 4 }
     public enum WdParagraphAlignment { wdAlignParagraphLeft, wdAlignParagraphCenter, wdAlignParagraphRight, wdAlignParagraphJustify }
     public enum WdOutlineLevel { wdOutlineLevel1 = 1, wdOutlineLevelBodyText = 10 }
     public enum WdBreakType { wdSectionBreakNextPage = 2, wdPageBreak = 7 }
     public enum WdProtectionType { wdNoProtection = -1, wdAllowOnlyReading = 3 }
     public enum WdCollapseDirection { wdCollapseEnd, wdCollapseStart }
-    public enum WdMeasurementUnits { wdInches, wdCentimeters }
+    public enum WdMeasurementUnits { wdCentimeters = 1 }
 
     public class Coll<T> : List<T>
     {
